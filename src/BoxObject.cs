@@ -1,0 +1,7 @@
+using System;
+
+namespace Bravivio {
+	[Serializable]
+	public class BoxObject {
+	}
+}
