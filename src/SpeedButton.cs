@@ -23,9 +23,8 @@ public class SpeedButton : MonoBehaviour {
 			// Clamped at zero so an expired boost shows 00:00 instead of a negative time.
 			var time = Mathf.Max(0,(float)(CUtils.GetActionTime("speed_x2")-CUtils.GetCurrentTime()));
 			var timeSpan = System.TimeSpan.FromSeconds(time);
-			// Only minutes and seconds are shown, so 3725 seconds displays as 02:05 with the hour
-			// dropped.
-			this.speedTimeTxt.text = System.String.Format("{0:D2}:{1:D2}",timeSpan.Minutes,timeSpan.Seconds);
+			// Whole minutes and seconds are shown, so 3725 seconds displays as 62:05.
+			this.speedTimeTxt.text = System.String.Format("{0:D2}:{1:D2}",(int)timeSpan.TotalMinutes,timeSpan.Seconds);
 		}
 	}
 

@@ -14,7 +14,7 @@ public class JobTests {
 		var output = new StringWriter();
 		Console.SetOut(output);
 		Program.Main();
-		Assert.Equal("full 2\n02:05\n2.5M\n", output.ToString());
+		Assert.Equal("full 2\n62:05\n2.5M\n", output.ToString());
 	}
 
 	[Fact]
