@@ -7,8 +7,7 @@ public class TrimNumberText : Text {
 	public void UpdateText() {
 		float fValue;
 		// Text that does not parse as a float is left unchanged.
-		bool bSuccess = float.TryParse(this.GetComponent<Text>().text.Trim(), out fValue);
-		if (bSuccess) {
+		if (float.TryParse(this.GetComponent<Text>().text.Trim(), out fValue)) {
 			// Checked largest first so each value gets one suffix, e.g. 2500000 becomes 2.5M;
 			// values below 1000 stay as typed.
 			if (fValue >= 1000000000) {
