@@ -47,7 +47,7 @@ namespace UnityEngine {
 	public static class PlayerPrefs {
 		private static Dictionary<string, object> values = new Dictionary<string, object>();
 
-		public static int GetInt(string key, int defaultValue = 0) {
+		public static int GetInt(string key, int defaultValue) {
 			return values.GetValueOrDefault(key) is int value ? value : defaultValue;
 		}
 
@@ -55,7 +55,7 @@ namespace UnityEngine {
 			values[key] = value;
 		}
 
-		public static string GetString(string key, string defaultValue = "") {
+		public static string GetString(string key, string defaultValue) {
 			return values.GetValueOrDefault(key) as string ?? defaultValue;
 		}
 
